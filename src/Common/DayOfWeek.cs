@@ -1,0 +1,52 @@
+using System;
+using Zennovik.Core.Domain;
+
+namespace Communication.Domain.Entities.Common
+{
+    /// <summary>
+    /// Calendar unit for a day of the week; this class name shadows System.DayOfWeek inside this
+    /// namespace.
+    /// </summary>
+    public class DayOfWeek : BaseEntity
+    {
+        public int SeqNo { get; set; }
+
+        public Guid? LingoNameId { get; set; }
+
+        public LingoName LingoName { get; set; }
+
+        public string NameDetail { get; set; }
+
+        /// <summary>
+        /// No range check and no fixed first day of the week are set here.
+        /// </summary>
+        public int DayNumber { get; set; }
+
+        public string ExtendedDataRecord { get; set; }
+
+        public string UiColor { get; set; }
+
+        public string UiTextColor { get; set; }
+
+        public Guid? IconBuilderId { get; set; }
+
+        public IconBuilder IconBuilder { get; set; }
+
+        public Guid? RoleTypeId { get; set; }
+
+        public RoleType RoleType { get; set; }
+
+        public bool? IsApproved { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsLock { get; set; }
+
+        public bool IsBin { get; set; }
+
+        /// <summary>
+        /// Fixed default consent key for new day-of-week records.
+        /// </summary>
+        public int ConsentKey { get; set; } = 148242;
+    }
+}
