@@ -29,11 +29,13 @@ namespace Communication.Domain.Entities
         public Guid? ContactAllocationsAccessGroupId { get; set; }
         /// <summary>
         /// The navigation properties are named ContactOwners... while their ids are named
-        /// ContactAllocations..., so mapping by naming convention will not pair them automatically.
+        /// ContactAllocations..., so [ForeignKey] pairs each navigation with its id.
         /// </summary>
+        [ForeignKey(nameof(ContactAllocationsAccessGroupId))]
         public AccessGroup ContactOwnersAccessGroup { get; set; }
 
         public Guid? ContactAllocationsConsentTableId { get; set; }
+        [ForeignKey(nameof(ContactAllocationsConsentTableId))]
         public ConsentTable ContactOwnersConsentTable { get; set; }
 
         public Guid? ContactAllocationId { get; set; }
@@ -81,6 +83,7 @@ namespace Communication.Domain.Entities
         /// This is a reference from a contact to another contact. A null ContactId means there is
         /// no linked contact.
         /// </summary>
+        [ForeignKey(nameof(ContactId))]
         public Contact Contacts { get; set; }
         #endregion
 

@@ -4,7 +4,7 @@ using Communication.Domain.Entities;
 using Communication.Domain.Entities.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Witline.Core.Domain;
+using Zennovik.Core.Domain;
 #endregion
 
 namespace Communication.Domain.Entities
