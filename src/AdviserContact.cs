@@ -61,16 +61,14 @@ namespace Communication.Domain.Entities
         public Communication.Domain.Entities.Common.Employee EnteredByEmployee { get; set; }
 
         /// <summary>
-        /// Both date fields carry [Timestamp], which data annotation consumers may read as
-        /// concurrency markers.
+        /// Both date fields are set by the caller and stored as given; neither is a concurrency
+        /// marker.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
         public Communication.Domain.Entities.Common.Employee UpDatedByEmployee { get; set; }
 
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; }
     }
 }

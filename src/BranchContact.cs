@@ -65,15 +65,13 @@ namespace Communication.Domain.Entities
         public Communication.Domain.Entities.Common.Employee EnteredByEmployee { get; set; }
 
         /// <summary>
-        /// Both dates are marked [Timestamp]; changing that can change how concurrency is handled.
+        /// Both dates are set by the caller and stored as given; neither is a concurrency token.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
         public Communication.Domain.Entities.Common.Employee UpDatedByEmployee { get; set; }
 
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; }
     }
 }

@@ -95,7 +95,6 @@ namespace Communication.Domain.Entities
         /// The update date here is UpdatedDate, while AdviserContact and BranchContact use
         /// UpDatedDate; mapping by name has to respect the difference.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -104,7 +103,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; }
         public Communication.Domain.Entities.Common.User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

@@ -79,7 +79,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -91,7 +90,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// The name is UpDatedDate here, but UpdatedDate in CommAction and CommStatus.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; }
     }
 }

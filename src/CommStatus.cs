@@ -89,7 +89,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -101,7 +100,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Uses UpdatedDate, matching CommAction and Comment.
         /// </summary>
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

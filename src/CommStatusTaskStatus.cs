@@ -81,7 +81,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -93,7 +92,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Named UpDatedDate, like CommActionStatus and unlike CommStatus.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; }
 
     }

@@ -90,7 +90,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -102,7 +101,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Uses UpdatedDate, matching CommAction and not the contact entities.
         /// </summary>
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

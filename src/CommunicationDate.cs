@@ -114,7 +114,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -126,7 +125,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Named UpdatedDate, like CommAction.
         /// </summary>
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
 
     }

@@ -98,7 +98,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public Communication.Domain.Entities.Common.User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -110,7 +109,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Named UpdatedDate, matching CommunicationDate.
         /// </summary>
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
 
     }

@@ -35,23 +35,19 @@ namespace Communication.Domain.Entities
         public String CommunicationActionBaseEntityAPI { get; set; }
 
         /// <summary>
-        /// The [Timestamp] attribute applies to this value; it is a nullable DateTime, and it stays
-        /// null until something sets it.
+        /// A nullable DateTime that the caller sets and the store keeps as given; it stays null
+        /// until something sets it.
         /// </summary>
-        [Timestamp]
         public DateTime? StartDateTime { get; set; }
 
-        [Timestamp]
         public DateTime? EndDateTime { get; set; }
 
         /// <summary>
         /// TimeDuration holds a DateTime and not a TimeSpan. Any length of time has to be stored as
         /// a point in time.
         /// </summary>
-        [Timestamp]
         public DateTime? TimeDuration { get; set; }
 
-        [Timestamp]
         public DateTime? CommunicationTime { get; set; }
 
         public Guid? CommStatusId { get; set; }
@@ -92,7 +88,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -101,7 +96,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } //Protected 
         public User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } //Protected
     }
 }

@@ -97,7 +97,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -106,7 +105,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } //Protected 
         public User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } //Protected
     }
 }

@@ -44,7 +44,6 @@ namespace Communication.Domain.Entities
         /// UTC is a nullable DateTime. Nothing in this type sets DateTimeKind, so the UTC meaning
         /// depends on whoever writes the value.
         /// </summary>
-        [Timestamp]
         public DateTime? UTC { get; set; }
 
         public Guid? SubjectMattersAccessGroupId { get; set; }
@@ -97,7 +96,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -106,7 +104,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } //Protected 
         public User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } //Protected
     }
 }

@@ -50,7 +50,6 @@ namespace Communication.Domain.Entities
 
         public String TransactionalAffiliationBaseEntityAPI { get; set; }
        
-        [Timestamp]
         public DateTime? UTC { get; set; }
 
         public Int32 NumberOfAttendees { get; set; }
@@ -114,7 +113,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
         public User EnteredByUser { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -123,7 +121,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } //Protected 
         public User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } //Protected
     }
 }

@@ -56,7 +56,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; }
         public Employee EnteredByEmployee { get; set; }
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Insert Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -66,7 +65,6 @@ namespace Communication.Domain.Entities
         /// This property is spelled UpDatedDate here, while the other entities use UpdatedDate. Any
         /// code that looks it up by name must use this exact spelling.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; } //Update Protected
     }
 }

@@ -76,10 +76,9 @@ namespace Communication.Domain.Entities
         public User EnteredByUser { get; set; }
 
         /// <summary>
-        /// The [Timestamp] attribute applies to this value, and it stays null until something sets
-        /// it.
+        /// The caller sets this value and the store keeps it as given; it stays null until something
+        /// sets it.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } //Protected
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -88,7 +87,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } //Protected 
         public User UpDatedByUser { get; set; }
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } //Protected
     }
 }

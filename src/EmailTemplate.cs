@@ -65,10 +65,9 @@ namespace Communication.Domain.Entities
         public Common.User EnteredByUser { get; set; } // -oprid
 
         /// <summary>
-        /// [Timestamp] is set on a nullable DateTime here, and a second time on UpdatedDate, so
-        /// both columns carry the concurrency-token annotation.
+        /// EnteredDate and UpdatedDate are nullable and set by the caller; neither column is a
+        /// concurrency token.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
@@ -76,7 +75,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; } // -oprid
         public Common.User UpDatedByUser { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } // --dttm
     }
 }

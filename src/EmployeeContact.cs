@@ -47,7 +47,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; } // -oprid
         public Common.Employee EnteredByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
@@ -57,7 +56,6 @@ namespace Communication.Domain.Entities
         /// The property is spelled UpDatedDate here, not UpdatedDate as in the template, so code or
         /// queries shared across entities must use each class's own name.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; } // --dttm
     }
 }

@@ -65,13 +65,11 @@ namespace Communication.Domain.Entities
         /// EnteredDate and UpdatedDate are non-nullable here, unlike in the sibling entities, so an
         /// unset value is DateTime.MinValue rather than null.
         /// </summary>
-        [Timestamp]
         public DateTime EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
         public Common.Employee UpDatedByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime UpdatedDate { get; set; } // --dttm
     }
 }

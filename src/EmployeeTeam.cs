@@ -24,13 +24,11 @@ namespace Communication.Domain.Entities
         public LingoName LingoName { get; set; }
         
         /// <summary>
-        /// Start and end are both nullable and both carry [Timestamp]; nothing here requires the
-        /// start to come before the end.
+        /// Start and end are both nullable and stored as the caller sets them; nothing here requires
+        /// the start to come before the end.
         /// </summary>
-        [Timestamp]
         public DateTime? StartDateTime { get; set; } // -start datetime
         
-        [Timestamp]
         public DateTime? EndDateTime { get; set; } // -end datetime
 
         public Guid? EmployerId { get; set; }
@@ -60,13 +58,11 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; } // -oprid
         public Common.Employee EnteredByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
         public Common.Employee UpDatedByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } // --dttm
     }
 }

@@ -59,13 +59,11 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; } // -oprid
         public Common.Employee EnteredByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
         public Common.Employee UpDatedByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } // --dttm
     }
 }

@@ -23,10 +23,8 @@ namespace Communication.Domain.Entities
         /// Membership period; null on either end leaves that side open, and nothing here checks
         /// that the end comes after the start.
         /// </summary>
-        [Timestamp]
         public DateTime? StartDateTime { get; set; } // -start datetime
         
-        [Timestamp]
         public DateTime? EndDateTime { get; set; } // -end datetime
         /// <summary>
         /// A non-nullable Guid, so a member created without an employer has Guid.Empty rather than
@@ -62,13 +60,11 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; } // -oprid
         public Common.Employee EnteredByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
         public Common.Employee UpDatedByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; } // --dttm
     }
 }

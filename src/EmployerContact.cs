@@ -43,7 +43,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; } // -oprid
         public Common.Employee EnteredByEmployee { get; set; } // -oprid
 
-        [Timestamp]
         public DateTime? EnteredDate { get; set; } // --dttm
 
         public Guid? UpDatedByEmployeeId { get; set; } // -oprid
@@ -52,7 +51,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Spelled UpDatedDate, matching EmployeeContact but not the other entities.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; } // --dttm
     }
 }

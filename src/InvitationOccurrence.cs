@@ -30,7 +30,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Non-nullable, so an unset value is DateTime.MinValue.
         /// </summary>
-        [Timestamp]
         public DateTime UTC { get; set; }
 
         /// <summary>

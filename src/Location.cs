@@ -125,7 +125,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// Both audit dates are nullable, so a record can exist with no entry or update time.
         /// </summary>
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -135,7 +134,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; }
 
         public User UpDatedByUser { get; set; }
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

@@ -105,9 +105,7 @@ namespace Communication.Domain.Entities
         /// fields, only the two dates.
         /// </summary>
         public int ConsentKey { get; set; } = 139204;
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

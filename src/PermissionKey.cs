@@ -57,9 +57,7 @@ namespace Communication.Domain.Entities
         /// StartDateTime and EndDateTime are non-nullable. An unset value is DateTime.MinValue.
         /// Nothing here checks that start precedes end.
         /// </summary>
-        [Timestamp]
         public DateTime StartDateTime { get; set; }
-        [Timestamp]
         public DateTime EndDateTime { get; set; }
 
         public Guid? ParticipatorsAccessGroupId { get; set; }
@@ -102,7 +100,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
 
         public User EnteredByUser { get; set; }
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -115,7 +112,6 @@ namespace Communication.Domain.Entities
         public Guid? UpdatedByUserId { get; set; }
 
         public User UpdatedByUser { get; set; }
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
 
         /// <summary>

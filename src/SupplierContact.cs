@@ -69,7 +69,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByEmployeeId { get; set; }
 
         public Employee EnteredByEmployee { get; set; }
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -78,7 +77,6 @@ namespace Communication.Domain.Entities
         /// <summary>
         /// This class spells it UpDatedDate, where the other entities use UpdatedDate.
         /// </summary>
-        [Timestamp]
         public DateTime? UpDatedDate { get; set; }
     }
 }

@@ -102,7 +102,6 @@ namespace Communication.Domain.Entities
         public Guid? EnteredByUserId { get; set; }
 
         public User EnteredByUser { get; set; }
-        [Timestamp]
         public DateTime? EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
@@ -112,7 +111,6 @@ namespace Communication.Domain.Entities
         public Guid? UpDatedByUserId { get; set; }
 
         public User UpDatedByUser { get; set; }
-        [Timestamp]
         public DateTime? UpdatedDate { get; set; }
     }
 }

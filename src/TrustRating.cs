@@ -110,10 +110,8 @@ namespace Communication.Domain.Entities
     /// Unlike TrustedDevice, these dates are nullable. Code shared across entities must handle null
     /// here.
     /// </summary>
-    [Timestamp]
     public DateTime? EnteredDate { get; set; }
 
-    [Timestamp]
     public DateTime? UpdatedDate { get; set; }
 
     #endregion

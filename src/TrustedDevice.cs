@@ -75,13 +75,10 @@ namespace Communication.Domain.Entities
     public bool IsDownload  { get; set; } = false;
 
     /// <summary>
-    /// The Timestamp attribute marks this value for optimistic concurrency. Writers should not set
-    /// it by hand.
+    /// Both dates are non-nullable and set by the writer; an unset value is DateTime.MinValue.
     /// </summary>
-    [Timestamp]
     public DateTime EnteredDate { get; set; }
 
-    [Timestamp]
     public DateTime UpdatedDate { get; set; }
 
     #endregion

@@ -72,7 +72,6 @@ namespace Communication.Domain.Entities
     public Guid?   EnteredByEmployeeId { get; set; }
     public Employee EnteredByEmployee   { get; set; }
 
-    [Timestamp]
     public DateTime? EnteredDate { get; set; }
 
     /// <summary>
@@ -82,7 +81,6 @@ namespace Communication.Domain.Entities
     public Guid?   UpDatedByEmployeeId { get; set; }
     public Employee UpDatedByEmployee   { get; set; }
 
-    [Timestamp]
     public DateTime? UpDatedDate { get; set; }
 
     #endregion

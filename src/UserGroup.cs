@@ -55,13 +55,11 @@ namespace Communication.Domain.Entities
 
 
     /// <summary>
-    /// Start and end carry Timestamp like the audit dates, so they take part in concurrency checks.
-    /// No ordering between them is enforced.
+    /// Start and end are stored as the caller sets them, like the audit dates. No ordering between
+    /// them is enforced.
     /// </summary>
-    [Timestamp]
     public DateTime? StartDateTime { get; set; }
 
-    [Timestamp]
     public DateTime? EndDateTime { get; set; }
 
     #endregion
@@ -108,13 +106,11 @@ namespace Communication.Domain.Entities
     public Guid? EnteredByUserId { get; set; }
     public User  EnteredByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? EnteredDate { get; set; }
 
     public Guid? UpdatedByUserId { get; set; }
     public User  UpdatedByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? UpdatedDate { get; set; }
 
     #endregion

@@ -45,10 +45,8 @@ namespace Communication.Domain.Entities
     /// <summary>
     /// A null start or end leaves that side of the period open. No check keeps start before end.
     /// </summary>
-    [Timestamp]
     public DateTime? StartDateTime { get; set; }
 
-    [Timestamp]
     public DateTime? EndDateTime { get; set; }
 
     public Guid?   StatusId { get; set; }
@@ -97,13 +95,11 @@ namespace Communication.Domain.Entities
     public Guid? EnteredByUserId { get; set; }
     public User  EnteredByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? EnteredDate { get; set; }
 
     public Guid? UpdatedByUserId { get; set; }
     public User  UpdatedByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? UpdatedDate { get; set; }
 
     #endregion

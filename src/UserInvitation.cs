@@ -109,13 +109,11 @@ namespace Communication.Domain.Entities
     public Guid? EnteredByUserId { get; set; }
     public User  EnteredByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? EnteredDate { get; set; }
 
     public Guid? UpdatedByUserId { get; set; }
     public User  UpdatedByUser   { get; set; }
 
-    [Timestamp]
     public DateTime? UpdatedDate { get; set; }
 
     #endregion

@@ -53,10 +53,9 @@ namespace Communication.Domain.Entities.Common
     public bool IsBranchVerified { get; set; }
 
     /// <summary>
-    /// RenewalDate is non-nullable and carries Timestamp, so it takes part in concurrency checks.
-    /// An unset value is DateTime.MinValue.
+    /// RenewalDate is non-nullable and stored as the caller sets it. An unset value is
+    /// DateTime.MinValue.
     /// </summary>
-    [Timestamp]
     public DateTime RenewalDate { get; set; } // Branch Renewal Date
 
     public string ExtendedDataRecord { get; set; }

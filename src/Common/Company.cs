@@ -86,10 +86,9 @@ namespace Communication.Domain.Entities.Common
     public bool  IsSystemAdministrator { get; set; }
 
     /// <summary>
-    /// RenewalDate is non-nullable and carries Timestamp. An unset value is DateTime.MinValue and
-    /// takes part in concurrency checks.
+    /// RenewalDate is non-nullable and stored as the caller sets it. An unset value is
+    /// DateTime.MinValue.
     /// </summary>
-    [Timestamp]
     public DateTime RenewalDate { get; set; } // Company Renewal Date
 
     public bool  IsDefault  { get; set; }

@@ -54,10 +54,10 @@ namespace Communication.Domain.Entities.Common
         public bool IsLock { get; set; }
 
         /// <summary>
-        /// Timestamp marks this as the concurrency token; an update carrying a stale value is
+        /// ConcurrencyCheck marks this as the concurrency token; an update carrying a stale value is
         /// rejected instead of overwriting newer data.
         /// </summary>
-        [Timestamp]
+        [ConcurrencyCheck]
         public DateTime UpdatedDate { get; set; }
 
         /// <summary>

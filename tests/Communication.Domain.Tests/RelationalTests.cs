@@ -1,8 +1,10 @@
+using System;
 using System.Linq;
 using Communication.Domain.Entities;
 using Communication.Domain.Entities.Common;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Xunit;
 
 namespace Communication.Domain.Tests
@@ -58,6 +60,47 @@ namespace Communication.Domain.Tests
                 Assert.DoesNotContain(nameof(Contact.CorrelationId), columns);
                 Assert.DoesNotContain(nameof(Contact.Version), columns);
                 Assert.DoesNotContain(nameof(Contact.CurrentState), columns);
+            }
+        }
+
+        [Fact]
+        public void DatesSetByTheCallerAreStoredOnInsertAndUpdate()
+        {
+            using var connection = new SqliteConnection("Data Source=:memory:");
+            connection.Open();
+            var entered = new DateTime(2026, 12, 1, 9, 30, 0);
+            var company = new Company { RenewalDate = entered.AddYears(1) };
+            var permission = new PermissionKey
+            {
+                LingoName = new LingoName(),
+                PrivacyPolicy = new PrivacyPolicy(),
+                RoleType = new RoleType(),
+                StartDateTime = entered,
+                EndDateTime = entered.AddDays(30),
+            };
+            var status = new CommStatusTaskStatus { EnteredDate = entered };
+            using (var context = new RelationalContext(connection))
+            {
+                context.Database.EnsureCreated();
+                context.AddRange(company, permission, status);
+                context.SaveChanges();
+                status.UpDatedDate = entered.AddHours(1);
+                context.SaveChanges();
+            }
+
+            using (var context = new RelationalContext(connection))
+            {
+                Assert.Equal(entered.AddYears(1), context.Set<Company>().Single().RenewalDate);
+                var storedPermission = context.Set<PermissionKey>().Single();
+                Assert.Equal(entered, storedPermission.StartDateTime);
+                Assert.Equal(entered.AddDays(30), storedPermission.EndDateTime);
+                var storedStatus = context.Set<CommStatusTaskStatus>().Single();
+                Assert.Equal(entered, storedStatus.EnteredDate);
+                Assert.Equal(entered.AddHours(1), storedStatus.UpDatedDate);
+
+                // No entity leaves a date of its own to the store to generate.
+                Assert.DoesNotContain(context.Model.GetEntityTypes().SelectMany(type => type.GetProperties()),
+                    property => property.ValueGenerated == ValueGenerated.OnAddOrUpdate);
             }
         }
     }
