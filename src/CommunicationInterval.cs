@@ -11,41 +11,27 @@ namespace Communication.Domain.Entities
     /// </summary>
     public class CommunicationInterval : BaseEntity
     {
-        #region Chapter Property 10: Property - SubCategoryId 
         public Guid? SubCategoryId { get; set; }
         public SubCategory SubCategory { get; set; }
-        #endregion
 
-        #region Chapter Property 11: Property - LocationId
         public Guid? LocationId { get; set; }
         public Location Location { get; set; }
-        #endregion
 
-        #region Chapter Property 12: Property - SeqNo
         public Int32 SeqNo { get; set; }
-        #endregion
 
-        #region Chapter Property 13: Property - LingoNameId
         public Guid? LingoNameId { get; set; }
         public LingoName LingoName { get; set; }
-        #endregion
 
-        #region Chapter Property 14: Property - IntervalsAccessGroupId
         public Guid? IntervalsAccessGroupId { get; set; }
         public AccessGroup IntervalsAccessGroup { get; set; }
-        #endregion
 
-        #region Chapter Property 15: Property - IntervalsConsentTableId
         public Guid? IntervalsConsentTableId { get; set; }
         public ConsentTable IntervalsConsentTable { get; set; }
-        #endregion
 
-        #region Chapter Property 16: Property - IntervalId
         /// <summary>
         /// IntervalId is a string, not a Guid, so nothing here checks its format.
         /// </summary>
         public String IntervalId { get; set; }
-        #endregion
 
         /// <summary>
         /// The unit flags are plain booleans that all default to false. A new interval therefore
@@ -63,13 +49,11 @@ namespace Communication.Domain.Entities
         public String UiColor { get; set; }
         public String UiTextColor { get; set; }
 
-        #region Chapter Property 17: Property - ConsentKey
         /// <summary>
         /// New intervals start with this ConsentKey. It differs from the keys on the other entities
         /// and is publicly settable.
         /// </summary>
         public Int32 ConsentKey { get; set; } = 138754;
-        #endregion
 
         public Guid? IconBuilderId { get; set; }
         public IconBuilder IconBuilder { get; set; }

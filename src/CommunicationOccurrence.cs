@@ -11,42 +11,28 @@ namespace Communication.Domain.Entities
     /// </summary>
     public class CommunicationOccurrence : BaseEntity
     {
-        #region Chapter Property 10: Property - SubCategoryId 
         public Guid? SubCategoryId { get; set; }
         public SubCategory SubCategory { get; set; }
-        #endregion
 
-        #region Chapter Property 11: Property - LocationId
         public Guid? LocationId { get; set; }
         public Location Location { get; set; }
-        #endregion
 
-        #region Chapter Property 12: Property - SeqNo
         public Int32 SeqNo { get; set; }
-        #endregion
 
-        #region Chapter Property 13: Property - LingoNameId
         public Guid? LingoNameId { get; set; }
         public LingoName LingoName { get; set; }
-        #endregion
 
-        #region Chapter Property 14: Property - ObjectsAccessGroupId
         public Guid? ObjectsAccessGroupId { get; set; }
         public AccessGroup ObjectsAccessGroup { get; set; }
-        #endregion
 
-        #region Chapter Property 15: Property - ObjectsConsentTableId
         public Guid? ObjectsConsentTableId { get; set; }
         public ConsentTable ObjectsConsentTable { get; set; }
-        #endregion
 
-        #region Chapter Property 16: Property - ObjectId
         /// <summary>
         /// ObjectId is an unchecked string, and TransactionalAffiliationBaseEntityAPI sits beside
         /// it in the same record.
         /// </summary>
         public String ObjectId { get; set; }
-        #endregion
 
         public String TransactionalAffiliationBaseEntityAPI { get; set; }
        
@@ -80,12 +66,10 @@ namespace Communication.Domain.Entities
         public String UiColor { get; set; }
         public String UiTextColor { get; set; }
 
-        #region Chapter Property 17: Property - consentKey
         /// <summary>
         /// Every new occurrence starts with this ConsentKey.
         /// </summary>
         public Int32 ConsentKey { get; set; } = 138752;
-        #endregion
 
         public Guid? IconBuilderId { get; set; }
         public IconBuilder IconBuilder { get; set; }

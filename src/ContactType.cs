@@ -12,11 +12,8 @@ namespace Communication.Domain.Entities
     /// </summary>
     public class ContactType : BaseEntity
     {
-        #region Chapter Property 10: Property - SeqNo
         public Int32 SeqNo { get; set; }
-        #endregion
 
-        #region Chapter Property 10: Property - NameDetail & LingoNameId
         public String NameDetail { get; set; }
         public Guid? LingoNameId { get; set; }
         /// <summary>
@@ -24,12 +21,10 @@ namespace Communication.Domain.Entities
         /// conventions will not link the two by name.
         /// </summary>
         public LingoName CoverNameLang { get; set; }
-        #endregion
 
         public String UiColor { get; set; }
         public String UiTextColor { get; set; }
 
-        #region Chapter Property 10: Property - IconBuilderId & ConsentKey
         public Guid? IconBuilderId { get; set; }
         public IconBuilder IconBuilder { get; set; }
 
@@ -38,12 +33,9 @@ namespace Communication.Domain.Entities
         /// it.
         /// </summary>
         public Int32 ConsentKey { get; private set; } = 144224;
-        #endregion
 
-        #region Chapter Property 10: Property - ApprovedByEmployeeId 
         public Guid? ApprovedByEmployeeId { get; set; }
         public Employee ApprovedByEmployee { get; set; }
-        #endregion
 
         public Boolean? IsApproved { get; set; }
         public Boolean IsMobile { get; set; }
