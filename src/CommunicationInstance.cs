@@ -8,12 +8,6 @@ namespace Communication.Domain.Entities
     // NAMING CONVENTION: Common Communication MicroService Should Use CommunicationXYZ 
     public class CommunicationInstance : BaseEntity
     {
-        /// <summary>
-        /// This constructor only forwards to the BaseEntity constructor. It adds no state of its
-        /// own.
-        /// </summary>
-        public CommunicationInstance() : base() { }
-
         public Guid? SubCategoryId { get; set; }
         public SubCategory SubCategory { get; set; }
 

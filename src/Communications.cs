@@ -9,6 +9,5 @@ namespace Communication.Domain.Entities
     /// </summary>
     public class Communications : BaseEntity
     {
-        public Communications() : base() { }
     }
 }

@@ -11,7 +11,6 @@ namespace Communication.Domain.Entities
     /// </summary>
     public class CompanyContact : BaseEntity
     {
-        public CompanyContact() : base() { }
         public Guid? SubCategoryId { get; set; }
         public SubCategory SubCategory { get; set; }
 
