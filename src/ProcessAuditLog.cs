@@ -14,8 +14,7 @@ namespace Communication.Domain.Entities
         /// The private setter keeps this key fixed after construction, unlike the other entities,
         /// where it can be set.
         /// </summary>
-        public int ConsentKey { get; private set; }
-            = 108681;
+        public int ConsentKey { get; private set; } = 108681;
 
         public string ServiceName { get; set; }
 
@@ -47,5 +46,5 @@ namespace Communication.Domain.Entities
         /// Kept separately from the base entity data, likely to group or split logs by year.
         /// </summary>
         public int Year { get; set; }
-    };
+    }
 }
