@@ -52,8 +52,8 @@ namespace Communication.Domain.Entities
 
         public Guid? DayOfWeekId { get; set; }
         /// <summary>
-        /// The full name is needed here because an unqualified DayOfWeek would resolve to
-        /// System.DayOfWeek through the System using.
+        /// The full name is needed here because an unqualified DayOfWeek would be ambiguous between
+        /// Common.DayOfWeek and System.DayOfWeek, both imported.
         /// </summary>
         public Communication.Domain.Entities.Common.DayOfWeek DayOfWeek { get; set; }
 

@@ -17,8 +17,8 @@ namespace Communication.Domain.Entities
         public String NameDetail { get; set; }
         public Guid? LingoNameId { get; set; }
         /// <summary>
-        /// The navigation CoverNameLang has the type LingoName and is paired with LingoNameId, so
-        /// conventions will not link the two by name.
+        /// The navigation CoverNameLang has the type LingoName; convention pairs it with LingoNameId
+        /// through that type's name, not through the navigation's.
         /// </summary>
         public LingoName CoverNameLang { get; set; }
 

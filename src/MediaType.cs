@@ -24,7 +24,7 @@ namespace Communication.Domain.Entities
 
         /// <summary>
         /// The navigation property is named Name, not LingoName, while its key is still
-        /// LingoNameId. Mapping by convention may not pair them.
+        /// LingoNameId. Convention still pairs them through the target type's name, LingoName.
         /// </summary>
         public LingoName Name { get; set; }
 

@@ -17,8 +17,8 @@ namespace Communication.Domain.Entities.Common
         public Guid? SubDivisionId { get; set; }
 
         /// <summary>
-        /// The navigation is named Subdivision while its id is SubDivisionId, so convention-based
-        /// foreign key mapping may not pair them without explicit configuration.
+        /// The navigation is named Subdivision while its id is SubDivisionId; convention still pairs
+        /// them through the target type's name, SubDivision.
         /// </summary>
         public SubDivision Subdivision { get; set; }
 
